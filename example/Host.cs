@@ -157,7 +157,8 @@ public class Host
 
 	/// <summary>
 	/// What the player sees, one line a button, script or object: its texts in quotes and its
-	/// pictures (sprite or texture names) in brackets; then the circle timer's cutoff.
+	/// pictures (sprite or texture names) in brackets; then what the crosshairs rest on and the
+	/// circle timer's cutoff.
 	/// </summary>
 	public string Screen()
 	{
@@ -177,6 +178,9 @@ public class Host
 		}
 		foreach (IGrouping<GameObject, string> line in items.GroupBy(i => i.owner, i => i.item))
 			screen.Append(line.Key.name.Replace("(Clone)", "")).Append(": ").AppendLine(string.Join(" ", line));
+		GameObject camera = GameObject.Find("First Person Camera");
+		if (camera && Physics.Raycast(new Ray(camera.transform.position, camera.transform.forward), out RaycastHit hit, 1000, ~0))
+			screen.AppendLine("crosshairs on: " + (hit.transform.GetComponent<BaddieClass>() ? hit.transform.GetChild(0).GetComponent<TextMesh>().text : "alien"));
 		GameObject timer = GameObject.Find("circTimer");
 		if (timer)
 			screen.AppendLine("timer cutoff: " + timer.GetComponent<Renderer>().material.GetFloat("_Cutoff").ToString("0.00", CultureInfo.InvariantCulture));

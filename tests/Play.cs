@@ -69,10 +69,7 @@ public class Play
 	public string Shoot(string number)
 	{
 		Do("aim " + number);
-		Transform target = Engine.liveObjects.Select(o => o.GetComponent<BaddieClass>())
-			.First(b => b && b.transform.GetChild(0).GetComponent<TextMesh>().text == number).transform;
-		Transform eye = GameObject.Find("First Person Camera").transform;
-		for (int i = 0; i < 100 && !(Physics.Raycast(new Ray(eye.position, eye.forward), out RaycastHit hit, 100, 1 << 8) && hit.transform == target); i++)
+		for (int i = 0; i < 100 && !screen.Contains("crosshairs on: " + number + "\n"); i++)
 			Do("wait 0.05");
 		return Do("touch");
 	}
