@@ -90,7 +90,8 @@ public class Host
 
 	static int Frames(string seconds)
 	{
-		return (int)Math.Round(double.Parse(seconds, CultureInfo.InvariantCulture) * FramesPerSecond);
+		bool given = double.TryParse(seconds, NumberStyles.Float, CultureInfo.InvariantCulture, out double s);
+		return given ? (int)Math.Round(s * FramesPerSecond) : 0;
 	}
 
 	/// <summary>Runs the frames, and one more where a scene was loaded, so that it has started.</summary>
