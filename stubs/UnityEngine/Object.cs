@@ -48,16 +48,14 @@ namespace UnityEngine
 			return (Object)MemberwiseClone();
 		}
 
-		/// <summary>A fresh copy of a prefab (or any object's hierarchy), named "name(Clone)".</summary>
+		/// <summary>A fresh copy of a prefab's (or any object's) hierarchy, named "name(Clone)".</summary>
 		public static Object Instantiate(Object original)
 		{
-			GameObject source = original as GameObject ?? (original as Component)?.gameObject;
+			GameObject source = original as GameObject;
 			if (!source)
 				throw new ArgumentException("The Object you want to instantiate is null.");
 			GameObject copy = Engine.Clone(source);
 			copy.name = source.name + "(Clone)";
-			if (original is Component c)
-				return copy.components[source.components.IndexOf(c)];
 			return copy;
 		}
 
