@@ -94,16 +94,20 @@ public class Host
 		return given ? (int)Math.Round(s * FramesPerSecond) : 0;
 	}
 
-	/// <summary>Runs the frames, and one more where a scene was loaded, so that it has started.</summary>
+	/// <summary>
+	/// Runs the frames, and one more where a scene was loaded, so that it has started. The camera
+	/// turns to the aimed creature after each frame, so that the next frame shoots along the line
+	/// that the screen shows.
+	/// </summary>
 	void Run(int frames)
 	{
 		string scene = SceneManager.activeSceneName;
 		for (int i = 0; i < frames; i++)
 		{
+			Engine.Frame();
 			GameObject camera = GameObject.Find("First Person Camera");
 			if (aimTarget && camera)
 				camera.transform.LookAt(aimTarget.position);
-			Engine.Frame();
 		}
 		if (scene != SceneManager.activeSceneName)
 			Engine.Frame();
