@@ -105,9 +105,8 @@ public class Host
 		for (int i = 0; i < frames; i++)
 		{
 			Engine.Frame();
-			GameObject camera = GameObject.Find("First Person Camera");
-			if (aimTarget && camera)
-				camera.transform.LookAt(aimTarget.position);
+			if (aimTarget)
+				GameObject.Find("First Person Camera")?.transform.LookAt(aimTarget.position);
 		}
 		if (scene != SceneManager.activeSceneName)
 			Engine.Frame();
