@@ -287,7 +287,6 @@ public class BaddieClass : MonoBehaviour
             }
             else
             {
-                float rand = 0.45f + JMath.getRand(10) * 0.01f;
                 // Each axis gets its own 0.45 to 0.55 range jitter to shake while hit.
                 invader.transform.localScale = new Vector3(0.45f + JMath.getRand(10) * 0.01f, 0.45f + JMath.getRand(10) * 0.01f, 0.45f + JMath.getRand(10) * 0.01f);
                 

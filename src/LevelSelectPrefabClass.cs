@@ -58,7 +58,6 @@ public class LevelSelectPrefabClass : MonoBehaviour
 
 
         float canvasWidth = rt1.rect.width * rt1.transform.localScale.x;
-        float canvasHeight = rt1.rect.height * rt1.transform.localScale.y;
         Debug.Log("canvas with = " + canvasWidth);
         int positionCount = 2;
         // Two columns split the canvas into three cells, so buttons sit at one and two cell
@@ -73,7 +72,6 @@ public class LevelSelectPrefabClass : MonoBehaviour
 
             
             Debug.Log("adding button" + i + " at " + butYpos);
-            RectTransform rt = (RectTransform)butTemp.transform;
             float actualR = cellWidth * 1f;
             actualR *= 1.1f; //extra for scale and margin
             // Row is i / positionCount, so buttons 0 and 1 share the first row and each later row

@@ -91,8 +91,6 @@ public class PersistantScript : MonoBehaviour
     public void writeCookie(int val = 0)
     {
         Debug.Log("------------ WRITING PROG FILES X-----------");
-        int i = 0;
-        int j = 0;
         // Writes the value for the current group and position set by mathGroup and mathGroupPos.
         PlayerPrefs.SetInt(((cookString + "tempArray_" + mathGroup + "_" + mathGroupPos)).ToString(), val);
         // Updates the in-memory list as well so getProg reflects the new value without reloading.

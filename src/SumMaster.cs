@@ -131,23 +131,22 @@ public class SumMaster : MonoBehaviour {
 		lastSumInt = timesPickList[pickInt];
 		timesPickList.RemoveAt (pickInt);
 		
-		string fsText = string.Empty;
 		sumTitleText = SumDATA.sumStringList [levelType] + "\nHIT THE ANSWER";
 		if(levelType == SumDATA.TYPE_MULT){
-			sumText = fsText +  num2 + " x " + num1;
+			sumText = num2 + " x " + num1;
 			mathDivider = num1;
 		}else if(levelType == SumDATA.TYPE_DIV){
-			sumText = fsText +  (num2 * num1) + " ÷ " + num1 + " = ?";
+			sumText = (num2 * num1) + " ÷ " + num1 + " = ?";
 			mathDivider = 1;
 		}else{
-        	sumText = fsText +  num1 + " + " + num2 + " = ?";
+        	sumText = num1 + " + " + num2 + " = ?";
 			if(levelType == SumDATA.TYPE_MINUS){
-				sumText = fsText +  num3 + " - " + num1 + " = ?";
+				sumText = num3 + " - " + num1 + " = ?";
 			}
 			if(levelGapType == SumDATA.GAP){
-				sumText = fsText +  num1 + " + ? = " + num3;
+				sumText = num1 + " + ? = " + num3;
 				if(levelType == SumDATA.TYPE_MINUS){
-					sumText = fsText +  num3 + " - ? = " + num1;
+					sumText = num3 + " - ? = " + num1;
 				}
             }
 		}

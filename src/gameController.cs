@@ -89,8 +89,6 @@ public class gameController : MonoBehaviour
 			
 		myCamera = GameObject.Find ("First Person Camera");
 
-		GameObject persistantObject = GameObject.Find ("persistantObject");
-
 		checkPO ();
 
 		originalColor = spaceGuy.transform.GetChild (1).gameObject.GetComponent<SkinnedMeshRenderer> ().material.color;
