@@ -72,7 +72,7 @@ public class LevelSelectPrefabClass : MonoBehaviour
 
             
             Debug.Log("adding button" + i + " at " + butYpos);
-            float actualR = cellWidth * 1f;
+            float actualR = cellWidth;
             actualR *= 1.1f; //extra for scale and margin
             // Row is i / positionCount, so buttons 0 and 1 share the first row and each later row
             // drops by 1.2 cell widths.
@@ -145,7 +145,7 @@ public class LevelSelectPrefabClass : MonoBehaviour
     /// </summary>
     IEnumerator unlockGalaxy(int whichGalaxy)
     {
-        yield return new WaitForSeconds(lockedTimer * 1f);
+        yield return new WaitForSeconds(lockedTimer);
         if (poScript)
         {
             poScript.lockedList[whichGalaxy] = 1;

@@ -92,7 +92,7 @@ public class PersistantScript : MonoBehaviour
     {
         Debug.Log("------------ WRITING PROG FILES X-----------");
         // Writes the value for the current group and position set by mathGroup and mathGroupPos.
-        PlayerPrefs.SetInt(((cookString + "tempArray_" + mathGroup + "_" + mathGroupPos)).ToString(), val);
+        PlayerPrefs.SetInt(cookString + "tempArray_" + mathGroup + "_" + mathGroupPos, val);
         // Updates the in-memory list as well so getProg reflects the new value without reloading.
         progList[mathGroup][mathGroupPos] = val; //update right away
         Debug.Log("----group=" + mathGroup + " pos=" + mathGroupPos);

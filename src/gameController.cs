@@ -749,7 +749,7 @@ public class gameController : MonoBehaviour
 
 				// normalTimer runs from 1 to 0, so the sine gives one arc. At 0.5 the height peaks
 				// at 0.181 + 0.5 = 0.681.
-				float normalTimer = (spaceGuyHitTimer * 1.0f) / 50.0f; //mapped between 1 and 0
+				float normalTimer = spaceGuyHitTimer / 50.0f; //mapped between 1 and 0
 
 				float sinny = 180.0f * normalTimer;
 
