@@ -134,7 +134,7 @@ public class LevelSelectPrefabClass : MonoBehaviour
                 butTemp.transform.GetChild(1).gameObject.GetComponent<Text>().text = SumDATA.unlockList[i].ToString();
             }
 
-            //add to buttieList
+            //add to butList
             butList.Add(butTemp);
         }
     }

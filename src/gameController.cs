@@ -421,13 +421,13 @@ public class gameController : MonoBehaviour
 	{
 		lives--;
 
-		GameObject	bernie = (GameObject)Instantiate(Resources.Load("lifeLostGfk"));
-		bernie.transform.SetParent (GameObject.Find ("Canvas").transform, false);
+		GameObject	lifeMarker = (GameObject)Instantiate(Resources.Load("lifeLostGfk"));
+		lifeMarker.transform.SetParent (GameObject.Find ("Canvas").transform, false);
 		// Each marker sits 50 units further right than the last: lives 2 gives -50, 1 gives 0, 0
 		// gives +50.
-		bernie.transform.localPosition = new Vector3 (bernie.transform.localPosition.x + 50 - (lives * 50), bernie.transform.localPosition.y  , bernie.transform.localPosition.z );
+		lifeMarker.transform.localPosition = new Vector3 (lifeMarker.transform.localPosition.x + 50 - (lives * 50), lifeMarker.transform.localPosition.y  , lifeMarker.transform.localPosition.z );
 
-		livesList.Add (bernie);
+		livesList.Add (lifeMarker);
 
 		// The GAME_OVER check queues the game-over screen only once.
 		if (lives == 0 && !GAME_OVER) {
